@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.Theme.Sample.Web
+{
+    public class IcsThemeSampleWebModule : AbpModule
+    {
+    }
+}
