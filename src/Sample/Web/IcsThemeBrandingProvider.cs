@@ -10,7 +10,7 @@ namespace Zalvotia.Ics.Theme.Sample.Web
     [Dependency(ReplaceServices = true)]
     public class IcsThemeBrandingProvider : DefaultBrandingProvider
     {
-        public IcsThemeBrandingProvider(IConfiguration configuration) 
+        public IcsThemeBrandingProvider(IConfiguration configuration)
         {
             // A missing Branding:AppName key yields null, and AppName then returns null.
             _appName = configuration["Branding:AppName"];
