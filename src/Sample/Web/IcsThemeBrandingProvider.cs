@@ -16,7 +16,7 @@ namespace Zalvotia.Ics.Theme.Sample.Web
             _appName = configuration["Branding:AppName"];
         }
 
-        private string _appName { get; set; }
+        private readonly string _appName;
         public override string AppName => _appName;
     }
 }
